@@ -12,6 +12,8 @@ namespace GENERATOR_APP
         [STAThread]
         static void Main(string[] args)
         {
+            // The packer's module initializer would attach the resolver before anything else runs.
+            Costura.AssemblyLoader.Attach();
             // Visual styles must be enabled before any window is created for them to apply.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

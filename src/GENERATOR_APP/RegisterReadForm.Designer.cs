@@ -310,6 +310,7 @@ namespace GENERATOR_APP
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.flowLayoutPanel1);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.MinimumSize = new System.Drawing.Size(0, 240);
             this.Name = "RegisterReadForm";
             this.Size = new System.Drawing.Size(475, 197);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RegisterReadForm_MouseDown);

@@ -91,10 +91,10 @@ namespace GENERATOR_APP
             pointList = new List<List<(Double y, DateTime x)>>();
             // 0xFFFF is the top of the 16-bit register address range that the ushort start value
             // can hold.
-            registerVal = new SettingBoundValue<int>(max: 0xFFFF, min: 0, val: 0);
+            registerVal = new SettingBoundValue<int>(UpperBound: 0xFFFF, LowerBound: 0, Default: 0);
             UI_Utils.MakeValidator(startingRegisterTextBox, registerVal);
             // The count starts at 0 even though its lower bound is 1.
-            countVal = new SettingBoundValue<int>(max: 40, min: 1, val: 0);
+            countVal = new SettingBoundValue<int>(UpperBound: 40, LowerBound: 1, Default: 0);
             UI_Utils.MakeValidator(numOfRegistersTextBox, countVal);
         }
         #endregion
@@ -390,7 +390,7 @@ namespace GENERATOR_APP
         }
 
         #region GraphableImpl
-        public List<List<(Double y, DateTime x)>> getPointList()
+        public List<List<(double value, DateTime time)>> getPointList()
         {
             return this.pointList;
         }
