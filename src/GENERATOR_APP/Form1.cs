@@ -62,6 +62,10 @@ namespace GENERATOR_APP
             }
         }
 
+        // Mono checks every box of the window when it closes and keeps the window open while a card
+        // box is blank; closing needs no valid card, so the window lets it close.
+        public override bool ValidateChildren() => true;
+
         private void Form1_Deactivate(object sender, EventArgs e)
         {
             modBusGraph1.ClearResidualToolTips();
@@ -71,6 +75,7 @@ namespace GENERATOR_APP
         {
             closed = true;
             pollTimer.Stop();
+            modBusGraph1.isActive = false;
             mb.Close();
         }
     }

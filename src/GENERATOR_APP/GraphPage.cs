@@ -367,7 +367,7 @@ namespace GENERATOR_APP
                     addData(values, Series_Name, values);
                     counter++;
                 }
-                Graph.ChartAreas[0].AxisX.Maximum = double.NaN;
+                Graph.ChartAreas[0].AxisY.Maximum = double.NaN;
                 Graph.ChartAreas[0].AxisY.Minimum = double.NaN;
                 Graph.ChartAreas[0].RecalculateAxesScale();
             }
