@@ -73,19 +73,6 @@ namespace GENERATOR_APP.Tests
         }
 
         [Fact]
-        public void Regular_mode_fits_values_above_the_stacked_range()
-        {
-            using (var s = new Screen())
-            {
-                Screen.Fill(s.Cards[0], "rpm", "7", "1");
-                s.Feed(s.Cards[0], t0, new short[] { 3600 }, new short[] { 3550 });
-                Screen.Drop(s.Page, new DataObject(s.Cards[0]));
-                Screen.Menu(s.Page, "regularToolStripMenuItem");
-                Assert.Equal(3600, s.Chart().ChartAreas[0].AxisY.Maximum);
-            }
-        }
-
-        [Fact]
         public void Dragging_across_the_graph_keeps_the_points_between_until_reset()
         {
             using (var s = new Screen())

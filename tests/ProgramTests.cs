@@ -17,12 +17,18 @@ namespace GENERATOR_APP.Tests
         {
             Form opened = null;
             DockStyle? graphDock = null;
+            bool closed = false;
+            int ticks = 0;
             var closer = new Timer { Interval = 200 };
             closer.Tick += (s, e) =>
             {
+                // A window that will not close ends the run after five seconds, and the test fails.
+                if (++ticks > 25) Application.ExitThread();
                 opened = Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.Visible && !f.Modal);
-                graphDock = opened?.Controls.OfType<ModBusGraph>().Single().Dock;
-                opened?.Close();
+                if (opened == null) return;
+                graphDock = opened.Controls.OfType<ModBusGraph>().Single().Dock;
+                opened.FormClosed += (f, c) => closed = true;
+                opened.Close();
             };
             closer.Start();
             List<string> warnings;
@@ -30,6 +36,7 @@ namespace GENERATOR_APP.Tests
                 warnings = Ui.Answering(() => Ui.Call(typeof(Program), "Main", (object)new[] { panel.Address }));
 
             Assert.Empty(warnings);
+            Assert.True(closed);
             Assert.IsType<Form1>(opened);
             Assert.Equal(DockStyle.Fill, graphDock);
             Assert.Equal(1, Ui.Get<int>(typeof(Costura.AssemblyLoader), "isAttached"));
@@ -44,17 +51,18 @@ namespace GENERATOR_APP.Tests
             {
                 var graph = Ui.Get<ModBusGraph>(form, "modBusGraph1");
                 var card = Ui.Get<FlowLayoutPanel>(graph, "RegisterReadPanel").Controls.OfType<RegisterReadForm>().Single();
-                Screen.Fill(card, "rpm", "7", "3");
+                Screen.Fill(card, "rpm", "100", "3");
                 Screen.Drop(graph.graphPage1, new DataObject(card));
                 Screen.Activate(card);
                 Ui.Pump(2500);
 
-                // The stand-in answers register r with r * 10 plus at most 100 either way.
+                // The stand-in answers register r with r * 10 plus at most 100 either way; a failed
+                // read would leave zeros.
                 Assert.Equal(3, card.pointList.Count);
                 for (int k = 0; k < 3; k++)
                 {
                     Assert.NotEmpty(card.pointList[k]);
-                    Assert.All(card.pointList[k], p => Assert.InRange(p.y, (7 + k) * 10 - 100, (7 + k) * 10 + 100));
+                    Assert.All(card.pointList[k], p => Assert.InRange(p.y, (100 + k) * 10 - 100, (100 + k) * 10 + 100));
                 }
                 Assert.All(Ui.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(graph.graphPage1, "Graph").Series, x => Assert.NotEmpty(x.Points));
             }
