@@ -12,6 +12,12 @@ namespace GENERATOR_APP.Tests
         readonly Panel panel;
         public ProgramTests(Panel panel) { this.panel = panel; }
 
+        static (ModBusGraph, RegisterReadForm) Parts(Form1 form)
+        {
+            var graph = Ui.Get<ModBusGraph>(form, "modBusGraph1");
+            return (graph, Ui.Get<FlowLayoutPanel>(graph, "RegisterReadPanel").Controls.OfType<RegisterReadForm>().Single());
+        }
+
         [Fact]
         public void Start_attaches_the_resolver_and_opens_the_main_window_on_the_panel()
         {
@@ -49,8 +55,7 @@ namespace GENERATOR_APP.Tests
             form.Show();
             try
             {
-                var graph = Ui.Get<ModBusGraph>(form, "modBusGraph1");
-                var card = Ui.Get<FlowLayoutPanel>(graph, "RegisterReadPanel").Controls.OfType<RegisterReadForm>().Single();
+                var (graph, card) = Parts(form);
                 Screen.Fill(card, "rpm", "100", "3");
                 Screen.Drop(graph.graphPage1, new DataObject(card));
                 Screen.Activate(card);
@@ -77,8 +82,7 @@ namespace GENERATOR_APP.Tests
             form.Show();
             try
             {
-                var graph = Ui.Get<ModBusGraph>(form, "modBusGraph1");
-                var card = Ui.Get<FlowLayoutPanel>(graph, "RegisterReadPanel").Controls.OfType<RegisterReadForm>().Single();
+                var (_, card) = Parts(form);
                 Screen.Fill(card, "rpm", "7", "1");
                 Screen.Activate(card);
                 Ui.Pump(1000);
@@ -97,11 +101,9 @@ namespace GENERATOR_APP.Tests
             form.Show();
             try
             {
-                var graph = Ui.Get<ModBusGraph>(form, "modBusGraph1");
-                var card = Ui.Get<FlowLayoutPanel>(graph, "RegisterReadPanel").Controls.OfType<RegisterReadForm>().Single();
+                var (graph, card) = Parts(form);
                 Screen.Fill(card, "rpm", "7", "1");
-                graph.recievedData.Enqueue(new ModBusGraph.ReadRequestResponse(new List<(short[], DateTime)> { (new short[] { 5 }, DateTime.Now) }, card));
-                graph.GetReadRequestResponses();
+                Screen.Feed(graph, card, DateTime.Now, new short[] { 5 });
                 Screen.Drop(graph.graphPage1, new DataObject(card));
                 var chart = Ui.Get<Control>(graph.graphPage1, "Graph");
                 Ui.Call(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 300, 200, 0));

@@ -132,11 +132,13 @@ namespace GENERATOR_APP.Tests
             Ui.Answering(() => Ui.Get<CheckBox>(card, "activateReadRegisterCheckBox").Checked = active);
 
         // Hands the card register values read at the given times, as the polling thread does.
-        public void Feed(RegisterReadForm card, DateTime first, params short[][] reads)
+        public void Feed(RegisterReadForm card, DateTime first, params short[][] reads) => Feed(Graph, card, first, reads);
+
+        public static void Feed(ModBusGraph graph, RegisterReadForm card, DateTime first, params short[][] reads)
         {
             var values = reads.Select((read, i) => (read, first.AddSeconds(i))).ToList();
-            Graph.recievedData.Enqueue(new ModBusGraph.ReadRequestResponse(values, card));
-            Graph.GetReadRequestResponses();
+            graph.recievedData.Enqueue(new ModBusGraph.ReadRequestResponse(values, card));
+            graph.GetReadRequestResponses();
         }
 
         public static void Drop(GraphPage page, IDataObject data) =>

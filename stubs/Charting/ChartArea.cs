@@ -68,18 +68,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Axis
     {
-        private readonly ChartArea area;
-        private readonly bool vertical;
-        internal ChartArea Area => area;
-        internal bool Vertical => vertical;
         private double minimum = double.NaN, maximum = double.NaN;
         private (double min, double max)? computed;
 
         internal Axis(ChartArea area, bool vertical)
         {
-            this.area = area;
-            this.vertical = vertical;
+            Area = area;
+            Vertical = vertical;
         }
+
+        internal ChartArea Area { get; }
+        internal bool Vertical { get; }
 
         // NaN leaves the end to be computed from the points; any other value fixes it.
         public double Minimum
@@ -100,10 +99,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (computed == null)
             {
-                var values = area.SeriesInArea().SelectMany(s => s.Points).Select(p => vertical ? p.YValues[0] : p.XValue).ToList();
+                var values = Area.SeriesInArea().SelectMany(s => s.Points).Select(p => Vertical ? p.YValues[0] : p.XValue).ToList();
                 double min = values.Count == 0 ? 0 : values.Min(), max = values.Count == 0 ? 1 : values.Max();
-                if (!double.IsNaN(minimum)) min = Math.Min(minimum, max);
-                if (!double.IsNaN(maximum)) max = Math.Max(maximum, min);
                 // A range of a single value is widened so that it still has a height.
                 if (min == max) { min -= 1; max += 1; }
                 computed = (min, max);
@@ -114,18 +111,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         // Maps a pixel of the chart to a value of this axis over the plot rectangle.
         public double PixelPositionToValue(double position)
         {
-            var plot = area.PlotRectangle();
+            var plot = Area.PlotRectangle();
             double min = Minimum, max = Maximum;
-            var fraction = vertical ? (plot.Bottom - position) / plot.Height : (position - plot.Left) / plot.Width;
+            var fraction = Vertical ? (plot.Bottom - position) / plot.Height : (position - plot.Left) / plot.Width;
             return min + fraction * (max - min);
         }
 
         internal float ValueToPixelPosition(double value)
         {
-            var plot = area.PlotRectangle();
+            var plot = Area.PlotRectangle();
             double min = Minimum, max = Maximum;
             var fraction = (value - min) / (max - min);
-            return (float)(vertical ? plot.Bottom - fraction * plot.Height : plot.Left + fraction * plot.Width);
+            return (float)(Vertical ? plot.Bottom - fraction * plot.Height : plot.Left + fraction * plot.Width);
         }
 
         public string Title { get; set; }
