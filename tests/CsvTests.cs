@@ -43,12 +43,15 @@ namespace GENERATOR_APP.Tests
             {
                 s.Press("addRegisterReadButton");
                 Screen.Fill(s.Cards[0], "rpm", "7", "3");
+                Screen.Fill(s.Cards[1], "volts", "9", "1");
                 s.Feed(s.Cards[0], t0, new short[] { 10, 20, 30 }, new short[] { 11, 21, 31 });
+                s.Feed(s.Cards[1], t0, new short[] { 5 });
                 var file = Path.Combine(folder, "export.csv");
 
                 Ui.Answering(() => s.Press("exportCSVButton"), SaveAs(file));
                 Assert.Equal("\" Relative Time \", \" rpm0 \", \" rpm1 \", \" rpm2 \", \n" +
-                    "\" 00:00:00.0000 \",10, 20, 30, \n\" 00:00:01.0000 \",11, 21, 31, \n", File.ReadAllText(file));
+                    "\" 00:00:00.0000 \",10, 20, 30, \n\" 00:00:01.0000 \",11, 21, 31, \n" +
+                    "\" Relative Time \", \" volts0 \", \n\" 00:00:00.0000 \",5, \n", File.ReadAllText(file));
 
                 var page = new Screen();
                 using (page)
