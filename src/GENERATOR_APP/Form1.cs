@@ -10,7 +10,6 @@ namespace GENERATOR_APP
     public partial class Form1 : Form
     {
         private readonly modbus mb = new modbus();
-        private readonly Thread pollingThread;
         private volatile bool closed;
 
         // args[0], when given, is where the panel is: host:port.
@@ -22,8 +21,7 @@ namespace GENERATOR_APP
                 UI_Utils.CreateValidationWarning("Panel not connected", "No panel was reached (give its host:port as the first argument); register reads will fail.");
             }
             modBusGraph1.init_Backend(mb);
-            pollingThread = new Thread(PollPanel) { IsBackground = true, Name = "Modbus polling" };
-            pollingThread.Start();
+            new Thread(PollPanel) { IsBackground = true, Name = "Modbus polling" }.Start();
         }
 
         private bool OpenPanel(string hostAndPort)
