@@ -100,6 +100,8 @@ namespace GENERATOR_APP.Tests
         static void Mouse(Control chart, string handler, int x, int y) =>
             Ui.Call(chart, handler, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
 
+        public static List<Control> Windows(List<ToolTip> tips) => tips.Select(t => Ui.Get<Control>(t, "tooltip_window")).ToList();
+
         [Fact]
         public void Tooltips_show_real_values_and_clear_when_another_page_is_selected()
         {
@@ -107,13 +109,19 @@ namespace GENERATOR_APP.Tests
             {
                 Charted(s);
                 var chart = s.Chart();
-                Mouse(chart, "OnMouseMove", chart.ClientSize.Width / 2, chart.ClientSize.Height / 2);
                 var tips = Ui.Get<List<ToolTip>>(s.Page, "GraphToolTips");
+                Mouse(chart, "OnMouseMove", chart.ClientSize.Width / 4, chart.ClientSize.Height / 2);
+                var first = Windows(tips);
+                Mouse(chart, "OnMouseMove", chart.ClientSize.Width / 2, chart.ClientSize.Height / 2);
+                var second = Windows(tips);
                 // Mono's ToolTip keeps the text shown in its window.
-                Assert.Equal(new[] { "45", "5", "00:00:01.0000" }, tips.Select(t => Ui.Get<Control>(t, "tooltip_window").Text));
+                Assert.Equal(new[] { "45", "5", "00:00:01.0000" }, second.Select(w => w.Text));
+                Assert.All(first, w => Assert.False(w.Visible));
+                Assert.All(second, w => Assert.True(w.Visible));
 
                 Ui.Get<TabControl>(s.Graph, "GraphTabControl").SelectedIndex = 1;
                 Assert.Empty(tips);
+                Assert.All(second, w => Assert.False(w.Visible));
             }
         }
 
@@ -129,6 +137,7 @@ namespace GENERATOR_APP.Tests
                 var added = tabs.TabPages[1].Controls.OfType<GraphPage>().Single();
 
                 Screen.Menu(added, "deleteGraphToolStripMenuItem");
+                Assert.Equal(0, tabs.SelectedIndex);
                 Screen.Menu(s.Page, "deleteGraphToolStripMenuItem");
                 Assert.Equal(new[] { "GraphPage", "Add Another" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
             }

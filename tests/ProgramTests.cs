@@ -108,10 +108,12 @@ namespace GENERATOR_APP.Tests
                 var chart = Ui.Get<Control>(graph.graphPage1, "Graph");
                 Ui.Call(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 300, 200, 0));
                 var tips = Ui.Get<List<ToolTip>>(graph.graphPage1, "GraphToolTips");
-                Assert.NotEmpty(tips);
+                var windows = GraphTests.Windows(tips);
+                Assert.NotEmpty(windows);
 
                 Ui.Call(form, "OnDeactivate", EventArgs.Empty);
                 Assert.Empty(tips);
+                Assert.All(windows, w => Assert.False(w.Visible));
             }
             finally { form.Close(); }
         }

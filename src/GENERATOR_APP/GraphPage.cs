@@ -533,6 +533,7 @@ namespace GENERATOR_APP
             // showing.
             foreach (var graphToolTip in GraphToolTips)
             {
+                graphToolTip.Hide(Graph);
                 graphToolTip.RemoveAll();
             }
             GraphToolTips.Clear();
@@ -639,6 +640,7 @@ namespace GENERATOR_APP
         {
             foreach (var graphToolTip in GraphToolTips)
             {
+                graphToolTip.Hide(Graph);
                 graphToolTip.RemoveAll();
             }
             GraphToolTips.Clear();
@@ -665,6 +667,7 @@ namespace GENERATOR_APP
             if (tabControl.TabCount > 2)
             {
                 tabControl.TabPages.Remove((TabPage)Parent);
+                tabControl.SelectedIndex = 0;
             }
         }
         #endregion
