@@ -1,5 +1,7 @@
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -91,6 +93,10 @@ namespace GENERATOR_APP.Tests
                 Screen.Fill(card, "rpm", "7", "3");
                 Screen.Activate(card);
                 s.Feed(card, System.DateTime.Now, new short[] { 1, 2, 3 });
+                // A press that starts the card's drag would take the button's release, and its click.
+                var pressed = typeof(Control).GetField("MouseDownEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                var events = typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.All(new[] { "clearDataButton", "ClearFieldsButton" }, b => Assert.Null(((EventHandlerList)events.GetValue(Ui.Get<Button>(card, b)))[pressed]));
 
                 Ui.Get<Button>(card, "clearDataButton").PerformClick();
                 Assert.Equal(3, card.pointList.Count);

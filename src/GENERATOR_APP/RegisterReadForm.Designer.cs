@@ -271,7 +271,6 @@ namespace GENERATOR_APP
             this.clearDataButton.Text = "Clear Data";
             this.clearDataButton.UseVisualStyleBackColor = false;
             this.clearDataButton.Click += new System.EventHandler(this.numOfRegistersTextBox_TextChanged);
-            this.clearDataButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RegisterReadForm_MouseDown);
             // 
             // ClearFieldsButton
             // 
@@ -289,7 +288,6 @@ namespace GENERATOR_APP
             this.ClearFieldsButton.Text = "Clear All Fields";
             this.ClearFieldsButton.UseVisualStyleBackColor = false;
             this.ClearFieldsButton.Click += new System.EventHandler(this.ClearFieldsButton_Click);
-            this.ClearFieldsButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RegisterReadForm_MouseDown);
             // 
             // RegisterValidator
             // 
