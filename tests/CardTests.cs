@@ -94,7 +94,7 @@ namespace GENERATOR_APP.Tests
                 Screen.Activate(card);
                 s.Feed(card, System.DateTime.Now, new short[] { 1, 2, 3 });
                 // A press that starts the card's drag would take the button's release, and its click.
-                var pressed = typeof(Control).GetField("MouseDownEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                var pressed = Ui.Get<object>(typeof(Control), "MouseDownEvent");
                 var events = typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
                 Assert.All(new[] { "clearDataButton", "ClearFieldsButton" }, b => Assert.Null(((EventHandlerList)events.GetValue(Ui.Get<Button>(card, b)))[pressed]));
 
