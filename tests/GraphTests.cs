@@ -116,12 +116,12 @@ namespace GENERATOR_APP.Tests
                 var second = Windows(tips);
                 // Mono's ToolTip keeps the text shown in its window.
                 Assert.Equal(new[] { "45", "5", "00:00:01.0000" }, second.Select(w => w.Text));
-                Assert.All(first, w => Assert.False(w.Visible));
+                Assert.All(first, w => Assert.True(w.IsDisposed && !w.Visible));
                 Assert.All(second, w => Assert.True(w.Visible));
 
                 Ui.Get<TabControl>(s.Graph, "GraphTabControl").SelectedIndex = 1;
                 Assert.Empty(tips);
-                Assert.All(second, w => Assert.False(w.Visible));
+                Assert.All(second, w => Assert.True(w.IsDisposed && !w.Visible));
             }
         }
 
@@ -138,6 +138,7 @@ namespace GENERATOR_APP.Tests
 
                 Screen.Menu(added, "deleteGraphToolStripMenuItem");
                 Assert.Equal(0, tabs.SelectedIndex);
+                Assert.False(Ui.Get<Timer>(added, "refresh_timer").Enabled);
                 Screen.Menu(s.Page, "deleteGraphToolStripMenuItem");
                 Assert.Equal(new[] { "GraphPage", "Add Another" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
             }

@@ -529,12 +529,13 @@ namespace GENERATOR_APP
             if (this.prevPosition == mouse_point)
                 return;
 
-            // Old tooltips are removed before new ones are added, so each move leaves only one set
-            // showing.
+            // Old tooltips are removed and disposed before new ones are added, so each move leaves
+            // only one set showing.
             foreach (var graphToolTip in GraphToolTips)
             {
                 graphToolTip.Hide(Graph);
                 graphToolTip.RemoveAll();
+                graphToolTip.Dispose();
             }
             GraphToolTips.Clear();
             var i = 0;
@@ -642,6 +643,7 @@ namespace GENERATOR_APP
             {
                 graphToolTip.Hide(Graph);
                 graphToolTip.RemoveAll();
+                graphToolTip.Dispose();
             }
             GraphToolTips.Clear();
         }
@@ -668,6 +670,7 @@ namespace GENERATOR_APP
             {
                 tabControl.TabPages.Remove((TabPage)Parent);
                 tabControl.SelectedIndex = 0;
+                refresh_timer.Dispose();
             }
         }
         #endregion
