@@ -46,12 +46,13 @@ namespace GENERATOR_APP.Tests
                 Screen.Fill(s.Cards[1], "volts", "9", "1");
                 s.Feed(s.Cards[0], t0, new short[] { 10, 20, 30 }, new short[] { 11, 21, 31 });
                 s.Feed(s.Cards[1], t0, new short[] { 5 });
+                s.Feed(s.Cards[1], t0.AddHours(25), new short[] { 6 });
                 var file = Path.Combine(folder, "export.csv");
 
                 Ui.Answering(() => s.Press("exportCSVButton"), SaveAs(file));
                 Assert.Equal("\" Relative Time \", \" rpm0 \", \" rpm1 \", \" rpm2 \", \n" +
                     "\" 00:00:00.0000 \",10, 20, 30, \n\" 00:00:01.0000 \",11, 21, 31, \n" +
-                    "\" Relative Time \", \" volts0 \", \n\" 00:00:00.0000 \",5, \n", File.ReadAllText(file));
+                    "\" Relative Time \", \" volts0 \", \n\" 00:00:00.0000 \",5, \n\" 1.01:00:00.0000 \",6, \n", File.ReadAllText(file));
 
                 var page = new Screen();
                 using (page)
@@ -97,6 +98,23 @@ namespace GENERATOR_APP.Tests
                 var chart = s.Chart();
                 Assert.Equal(new[] { "rpmRegister: 0", "voltsRegister: 1", "ampsRegister: 2" }, chart.Series.Select(x => x.Name));
                 Assert.Equal(new[] { t0.AddSeconds(0.5), t0.AddSeconds(65.25) }, chart.Series[1].Points.Select(p => DateTime.FromOADate(p.XValue)));
+            }
+        }
+
+        [Fact]
+        public void A_file_dropped_beside_a_card_with_no_reads_yet_counts_from_now()
+        {
+            using (var s = new Screen())
+            {
+                Screen.Fill(s.Cards[0], "rpm", "7", "1");
+                Screen.Drop(s.Page, new DataObject(s.Cards[0]));
+                var file = Path.Combine(folder, "seconds.csv");
+                File.WriteAllText(file, "time,volts\n0.5,230\n");
+
+                var before = DateTime.Now;
+                DropFile(s.Page, file, 1);
+                var x = DateTime.FromOADate(s.Chart().Series[0].Points.Single().XValue);
+                Assert.InRange(x, before.AddSeconds(0.4), DateTime.Now.AddSeconds(0.6));
             }
         }
     }

@@ -291,9 +291,9 @@ namespace GENERATOR_APP
                     // list is assumed to share that timing.
                     var diff = pointList[0][i].x - pointList[0][0].x;
                     Console.WriteLine(diff);
-                    // The hh field only shows hours up to 23, so a run of 25 hours prints as
-                    // 01:00:00.0000 with the day part dropped.
-                    var timeString = encapsulate(diff.ToString(@"hh\:mm\:ss\.ffff"));
+                    // Whole days are written before the hours once a run passes 24 hours, so 25 hours
+                    // prints as 1.01:00:00.0000.
+                    var timeString = encapsulate(diff.ToString(diff.Days > 0 ? @"d\.hh\:mm\:ss\.ffff" : @"hh\:mm\:ss\.ffff"));
                     sb.Append(timeString + ",");
                     for (int j = 0; j < pointList.Count; j++)
                     {
@@ -397,10 +397,9 @@ namespace GENERATOR_APP
 
         public DateTime EarliestDataFrame()
         {
-            if(pointList.Count == 0)
+            if(pointList.All(x => x.Count == 0))
             {
-                // With no lists, the current time stands in as the earliest point; a register list
-                // that is empty makes the inner Min throw.
+                // With no points yet, the current time stands in as the earliest point.
                 return DateTime.Now;
             }
             // The earliest time across all registers, which the graph can use as a common starting
