@@ -40,6 +40,16 @@ namespace GENERATOR_APP.Tests
                 Assert.Equal(new[] { "Value is outside legal range!" }, Screen.Fill(card, "rpm", "65536", "40"));
                 Assert.Equal(new[] { "Value is outside legal range!" }, Screen.Fill(card, "rpm", "7", "0"));
                 Assert.Equal(new[] { "Value is outside legal range!" }, Screen.Fill(card, "rpm", "7", "41"));
+
+                // Text that passes the check is read the same way whatever the user's culture.
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+                try
+                {
+                    Assert.Empty(Screen.Fill(card, "rpm", "+5", "2"));
+                    Assert.Equal((5, 2), ((int, int))card.generateReadRequest());
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
             }
         }
 

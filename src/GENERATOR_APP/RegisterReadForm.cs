@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -141,7 +142,7 @@ namespace GENERATOR_APP
         {
             // A failed parse leaves result at 0, so blank or bad text is read as register 0; the
             // cast then keeps only the low 16 bits.
-            int.TryParse(startingRegisterTextBox.Text, out int result);
+            int.TryParse(startingRegisterTextBox.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result);
             return (ushort)result;
         }
 
@@ -359,7 +360,7 @@ namespace GENERATOR_APP
         {
             // A failed parse gives 0, so an empty box yields no register lists and a zero count in
             // the read request.
-            int.TryParse(numOfRegistersTextBox.Text, out int result);
+            int.TryParse(numOfRegistersTextBox.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result);
             return (ushort)result;
         }
 

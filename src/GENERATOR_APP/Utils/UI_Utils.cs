@@ -59,7 +59,7 @@ namespace GENERATOR_APP.Utils
         {
             var converter = TypeDescriptor.GetConverter(typeof(T));
 
-            if (converter.IsValid(text)) { T parsedValue = (T)converter.ConvertFromString(text); return (true, parsedValue); }
+            if (converter.IsValid(text)) { T parsedValue = (T)converter.ConvertFromInvariantString(text); return (true, parsedValue); }
             CreateValidationWarning("Entered Text is not valid.", "Please check text to make sure there are no illegal symbols in your text!");
             return (false, default(T));
         }
