@@ -344,7 +344,7 @@ namespace GENERATOR_APP
             SaveFileDialog saveFileDialog = new SaveFileDialog();
 
             //configure their parameters
-            saveFileDialog.Filter = ".csv|.CSV";
+            saveFileDialog.Filter = ".csv|*.csv";
             saveFileDialog.Title = "Save a CSV";
             saveFileDialog.ShowDialog();
 

@@ -35,7 +35,7 @@ namespace GENERATOR_APP
             if (ValidateChildren())
             {
                 // When the validator is done, and this button is to be set as active, then make the change
-                if (isActivatable() & act)
+                if (act && isActivatable())
                     activateReadRegisterCheckBox.Checked = act;
 
                 // Going from active to inactive just sets the check to false.
@@ -64,10 +64,10 @@ namespace GENERATOR_APP
                 return false;
             }
             // The sum is taken in int, so 0xFFFF + 40 cannot wrap; a start of 65500 with 40
-            // registers gives 65540, which is over the 0xFFFF bound and is refused.
-            if(registerVal.Value + countVal.Value > registerVal.UpperBound)
+            // registers reads up to 65539, which is over the 0xFFFF bound and is refused.
+            if(registerVal.Value + countVal.Value - 1 > registerVal.UpperBound)
             {
-                UI_Utils.CreateValidationWarning("Read will exceed maximum registers!", $"Modbus may only have up to {registerVal.UpperBound} Registers, this RRF will read to {registerVal.Value + countVal.Value}");
+                UI_Utils.CreateValidationWarning("Read will exceed maximum registers!", $"Modbus may only have up to {registerVal.UpperBound} Registers, this RRF will read to {registerVal.Value + countVal.Value - 1}");
                 return false;
             }
             return true;
