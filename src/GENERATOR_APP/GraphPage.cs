@@ -531,13 +531,7 @@ namespace GENERATOR_APP
 
             // Old tooltips are removed and disposed before new ones are added, so each move leaves
             // only one set showing.
-            foreach (var graphToolTip in GraphToolTips)
-            {
-                graphToolTip.Hide(Graph);
-                graphToolTip.RemoveAll();
-                graphToolTip.Dispose();
-            }
-            GraphToolTips.Clear();
+            clearToolTips();
             var i = 0;
             Series s = null;
             foreach (var series in Graph.Series)
