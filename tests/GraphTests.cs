@@ -67,7 +67,7 @@ namespace GENERATOR_APP.Tests
                 Assert.Equal(new[] { new[] { 20.0, 45, 70 }, new[] { 5.0, 5, 5 } }, Ys(chart));
                 Assert.Equal((5.0, 70.0), (chart.ChartAreas[0].AxisY.Minimum, chart.ChartAreas[0].AxisY.Maximum));
 
-                Screen.Menu(s.Page, "stackedNotImplementedToolStripMenuItem");
+                Screen.Menu(s.Page, "stackedToolStripMenuItem");
                 Assert.Equal(new[] { 510.0, 760, 1010 }, Ys(chart)[0]);
             }
         }

@@ -41,7 +41,7 @@ namespace GENERATOR_APP
             this.changeGraphTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.scaleEachToOptimalFitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.regularToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.stackedNotImplementedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.stackedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.resetTimeScaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GraphUpdate = new System.ComponentModel.BackgroundWorker();
             ((System.ComponentModel.ISupportInitialize)(this.Graph)).BeginInit();
@@ -162,7 +162,7 @@ namespace GENERATOR_APP
             this.changeGraphTypeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.scaleEachToOptimalFitToolStripMenuItem,
             this.regularToolStripMenuItem,
-            this.stackedNotImplementedToolStripMenuItem});
+            this.stackedToolStripMenuItem});
             this.changeGraphTypeToolStripMenuItem.Name = "changeGraphTypeToolStripMenuItem";
             this.changeGraphTypeToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
             this.changeGraphTypeToolStripMenuItem.Text = "Change Graph Type";
@@ -181,12 +181,12 @@ namespace GENERATOR_APP
             this.regularToolStripMenuItem.Text = "Regular";
             this.regularToolStripMenuItem.Click += new System.EventHandler(this.regularToolStripMenuItem_Click);
             // 
-            // stackedNotImplementedToolStripMenuItem
+            // stackedToolStripMenuItem
             // 
-            this.stackedNotImplementedToolStripMenuItem.Name = "stackedNotImplementedToolStripMenuItem";
-            this.stackedNotImplementedToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
-            this.stackedNotImplementedToolStripMenuItem.Text = "Stacked";
-            this.stackedNotImplementedToolStripMenuItem.Click += new System.EventHandler(this.stackedToolStripMenuItem_Click);
+            this.stackedToolStripMenuItem.Name = "stackedToolStripMenuItem";
+            this.stackedToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.stackedToolStripMenuItem.Text = "Stacked";
+            this.stackedToolStripMenuItem.Click += new System.EventHandler(this.stackedToolStripMenuItem_Click);
             // 
             // resetTimeScaleToolStripMenuItem
             // 
@@ -222,7 +222,7 @@ namespace GENERATOR_APP
         private System.Windows.Forms.ToolStripMenuItem changeGraphTypeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem scaleEachToOptimalFitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem regularToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem stackedNotImplementedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem stackedToolStripMenuItem;
         private System.ComponentModel.BackgroundWorker GraphUpdate;
         private System.Windows.Forms.ToolStripMenuItem resetTimeScaleToolStripMenuItem;
     }
