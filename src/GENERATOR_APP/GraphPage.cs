@@ -251,8 +251,8 @@ namespace GENERATOR_APP
         {
             if (!MouseDownPoint.HasValue) return;
 
-            DataPoint down_datapoint = GetClosesDataPoint(MouseDownPoint.Value);
-            DataPoint up_datapoint = GetClosesDataPoint(e.Location);
+            DataPoint down_datapoint = GetClosestDataPoint(MouseDownPoint.Value);
+            DataPoint up_datapoint = GetClosestDataPoint(e.Location);
 
 
             // A drag must run left to right and span more than about 1e-7 days, roughly 9 ms in
@@ -325,8 +325,7 @@ namespace GENERATOR_APP
         {
             int new_series_index = Graph.Series.Count; //zero indexed number of series.
 
-            Series new_series; //the standard for initing a new series. 
-            new_series = new Series(name)
+            Series new_series = new Series(name)
             {
                 ChartType = SeriesChartType.FastLine,
                 XValueType = ChartValueType.Time,
@@ -388,7 +387,7 @@ namespace GENERATOR_APP
                     if (!canRefresh(values)) break;
 
                     var min_val = 0;
-                    var max_val = 1000;
+                    var max_val = scale;
 
                     String Series_Name = graphable.getName() + "Register: " + counter.ToString();
                     List<(double val, DateTime time)> transformedData = generateGeneralGraph(min_val, max_val, values);
@@ -450,7 +449,7 @@ namespace GENERATOR_APP
             }
             return transformed;
         }
-        private DataPoint GetClosesDataPoint(Point e)
+        private DataPoint GetClosestDataPoint(Point e)
         {
             var CA = Graph.ChartAreas[0];
             var xAxis = CA.AxisX;  //.Name should be = 'ChartArea'
@@ -515,14 +514,14 @@ namespace GENERATOR_APP
             if (!Graph.Series.Any())
                 return;
 
-            var maxPointSeries = Graph.Series[0];
+            var firstSeries = Graph.Series[0];
 
-            if (!maxPointSeries.Points.Any())
+            if (!firstSeries.Points.Any())
                 return; //handle the case where no values are avaliable to show
-            var closest_point_index = maxPointSeries.Points.Select((x, i) => new { delta = Math.Abs(x.XValue - pixel_cursor_x), i }).OrderBy(x => x.delta).First().i;
+            var closest_point_index = firstSeries.Points.Select((x, i) => new { delta = Math.Abs(x.XValue - pixel_cursor_x), i }).OrderBy(x => x.delta).First().i;
 
 
-            DataPoint prop = maxPointSeries.Points[closest_point_index];
+            DataPoint prop = firstSeries.Points[closest_point_index];
 
             // Tooltips are rebuilt only when the mouse has moved, which avoids recreating them on
             // a repeated event at the same point.
@@ -604,10 +603,10 @@ namespace GENERATOR_APP
 
         private ToolTip generateToolTip(Color color, string description, Point pos)
         {
-            var temp = new ToolTip { BackColor = Color.Black, ForeColor = color, OwnerDraw = true };
-            temp.Draw += graphToolTip_Draw;
-            temp.Show(description, Graph, pos.X, pos.Y);
-            return temp;
+            var toolTip = new ToolTip { BackColor = Color.Black, ForeColor = color, OwnerDraw = true };
+            toolTip.Draw += graphToolTip_Draw;
+            toolTip.Show(description, Graph, pos.X, pos.Y);
+            return toolTip;
         }
         private void InitCursorLine()
         {
