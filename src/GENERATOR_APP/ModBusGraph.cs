@@ -272,7 +272,7 @@ namespace GENERATOR_APP
                                 //For each value k, (Time,RegisterValue_K)
                                 //Put that value in a corresponding RegRead ListGroup such that equation below is true
                                 //RegisterReadForms_i.pointList_k = (Time, RegisterValue_K)
-                                r.requester.pointList[k].Add(((double)tup.Item1[k], tup.Item2));
+                                r.requester.pointList[k].Add((tup.Item1[k], tup.Item2));
 
                             }catch(IndexOutOfRangeException) { return; }
                         }
@@ -291,14 +291,14 @@ namespace GENERATOR_APP
         /// Create a readRequest object for each active RegisterReadForm alerting the object about what regs to read from.
         /// 
         public readRequest[] CreateReadRequest() {
-            List<RegisterReadForm> l = GetAllActiveReadForms();
+            List<RegisterReadForm> activeForms = GetAllActiveReadForms();
 
-            readRequest[] list = new readRequest[l.Count];
-            for (int i = 0; i < l.Count; i++) {
-                (UInt16,UInt16) readRequestVals = l[i].generateReadRequest();
-                list[i] = new readRequest(readRequestVals.Item1, readRequestVals.Item2, l[i]);
+            readRequest[] requests = new readRequest[activeForms.Count];
+            for (int i = 0; i < activeForms.Count; i++) {
+                (UInt16,UInt16) readRequestVals = activeForms[i].generateReadRequest();
+                requests[i] = new readRequest(readRequestVals.Item1, readRequestVals.Item2, activeForms[i]);
             }
-            return list;
+            return requests;
         }
 
         /// 
@@ -351,9 +351,9 @@ namespace GENERATOR_APP
             StringBuilder all_data = new StringBuilder();
             // Every form is exported, active or not, and their texts are joined in panel order
             // with no separator added.
-            List<RegisterReadForm> active = GetAllRegisterReadForms();
+            List<RegisterReadForm> forms = GetAllRegisterReadForms();
 
-            foreach (RegisterReadForm rr in active) {
+            foreach (RegisterReadForm rr in forms) {
                 all_data.Append(rr.dataToString());
             }
 

@@ -114,8 +114,7 @@ namespace GENERATOR_APP
             //   and add it to the main pointList.
             for (uint i = 0; i < getNumberOfRegisters(); i++)
             {
-                var temp = new List<(Double y, DateTime x)>();
-                pointList.Add(temp);
+                pointList.Add(new List<(Double y, DateTime x)>());
             }
         }
 
@@ -199,10 +198,10 @@ namespace GENERATOR_APP
             for (uint i = 0; i < max_y; i++)
             {
                 // Generate a y value.
-                double val = func((double)i);
+                double val = func(i);
 
                 // Generate a time offset from now.
-                temp.Add((val, DateTime.Now.AddDays((double)i)));
+                temp.Add((val, DateTime.Now.AddDays(i)));
             }
             return temp;
         }
