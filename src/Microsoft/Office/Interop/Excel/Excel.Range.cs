@@ -13,15 +13,15 @@ namespace Microsoft.Office.Interop.Excel
         /// DispId 0 is the default member. Row and column are optional and passed as VARIANTs.
         /// </summary>
         [IndexerName("_Default")]
-        [DispId((int) 0)]
+        [DispId(0)]
         object this[[In, Optional, MarshalAs(UnmanagedType.Struct)] object RowIndex, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ColumnIndex]
         {
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispId((int) 0)]
+            [DispId(0)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-            [DispId((int) 0)]
+            [DispId(0)]
             [param: In, Optional, MarshalAs(UnmanagedType.Struct)]
             set;
         }
